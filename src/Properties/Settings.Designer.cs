@@ -11,5 +11,27 @@ namespace PatientCards.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
+        public int DefaultDoctorId {
+            get {
+                return ((int)(this["DefaultDoctorId"]));
+            }
+            set {
+                this["DefaultDoctorId"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
+        public int DefaultCabinetId {
+            get {
+                return ((int)(this["DefaultCabinetId"]));
+            }
+            set {
+                this["DefaultCabinetId"] = value;
+            }
+        }
     }
 }

@@ -1,0 +1,11 @@
+create table Patients (Id integer primary key autoincrement, Surname text not null, Name text not null, Patronymic text not null, Sex text not null, BirthDay datetime not null);
+create table Doctors (Id integer primary key autoincrement, Surname text not null, Name text not null, Patronymic text not null);
+create table RLaborants (Id integer primary key autoincrement, Surname text not null, Name text not null, Patronymic text not null);
+create table Cabinets (Id integer primary key autoincrement, NameCabinet text not null);
+create table Departments (Id integer primary key autoincrement, Name text not null);
+create table StacionarDepartments (Id integer primary key autoincrement, Name text not null);
+create table RegionResearch (Id integer primary key autoincrement, Name text not null);
+create table Templates (Id integer primary key autoincrement, CabinetId integer not null references Cabinets(Id), RegionResearchId integer not null references RegionResearch(Id), FileName text not null);
+create table MedInfo (Id integer primary key, Info text not null, Logo blob);
+insert into MedInfo (Id, Info, Logo) values (1, '', null);
+create table Protocols (Id integer primary key autoincrement, PatientId integer not null references Patients(Id), DateResearch datetime not null, NumberResearch text not null, Status text, Direction text, NumberHistory text, CabinetId integer references Cabinets(Id), StacionarDepartmentId integer references StacionarDepartments(Id), DoctorId integer references Doctors(Id), RLaborantId integer references RLaborants(Id), DepartmentId integer references Departments(Id), Room text, TherapistFIO text, PhoneDoctor text, TemplateId integer references Templates(Id), TextProtocol text, TextConclusion text);
