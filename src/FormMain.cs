@@ -1,11 +1,15 @@
 using PatientCards.Forms;
 using PatientCards.Lib;
 using PatientCards.Lib.USB;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace PatientCards
 {
@@ -405,9 +409,10 @@ namespace PatientCards
                     // Create a new print dialog
                     PrintDialog pd = new PrintDialog();
                     PrintDocument pdoc = new PrintDocument();
-                    // Only the file path is set as the print job's name; no PrintPage handler is
-                    // attached to this document.
+                    // The file path is the print job's name; the pages carry the document's text.
                     pdoc.DocumentName = template;
+                    Queue<string> lines = new Queue<string>(DocumentLines(template));
+                    pdoc.PrintPage += (s, pe) => PrintLines(lines, pe);
                     pd.Document = pdoc;
                     pd.AllowSelection = true;
                     pd.AllowSomePages = true;
@@ -419,6 +424,47 @@ namespace PatientCards
             else
             {
                 MessageBox.Show("В ознакомительной версии эта функция не доступна!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// The text of a Word file, a line for each paragraph or line break.
+        /// </summary>
+        static List<string> DocumentLines(string path)
+        {
+            List<string> lines = new List<string>();
+            using (WordprocessingDocument document = WordprocessingDocument.Open(path, false))
+            {
+                foreach (W.Paragraph paragraph in document.MainDocumentPart.Document.Body.Descendants<W.Paragraph>())
+                {
+                    string line = string.Empty;
+                    foreach (OpenXmlElement element in paragraph.Descendants())
+                    {
+                        if (element is W.Text) line += ((W.Text)element).Text;
+                        else if (element is W.Break) line += "\n";
+                    }
+                    lines.AddRange(line.Split('\n'));
+                }
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// Draws as many lines as fit in the page's margins and leaves the rest for the next page.
+        /// </summary>
+        static void PrintLines(Queue<string> lines, PrintPageEventArgs e)
+        {
+            using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 12))
+            {
+                float y = e.MarginBounds.Top;
+                while (lines.Count > 0)
+                {
+                    float height = Math.Max(e.Graphics.MeasureString(lines.Peek(), font, e.MarginBounds.Width).Height, font.GetHeight(e.Graphics));
+                    if (y + height > e.MarginBounds.Bottom && y > e.MarginBounds.Top) break;
+                    e.Graphics.DrawString(lines.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, height));
+                    y += height;
+                }
+                e.HasMorePages = lines.Count > 0;
             }
         }
 
