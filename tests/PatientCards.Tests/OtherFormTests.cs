@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PatientCards.Forms;
+using PatientCards.Lib;
+using PatientCards.Lib.USB;
+using Xunit;
+
+namespace PatientCards.Tests
+{
+    public class OtherFormTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void SetField(object form, string name, object value)
+        {
+            form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+        }
+
+        static List<string[]> Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells[0].Value.ToString(), r.Cells[1].Value.ToString() }).ToList();
+        }
+
+        [Fact]
+        public void CountCreateProtocolsCountsPerDoctorAndTotalWithinTheWholeDays()
+        {
+            TestDb.Fresh();
+            Query.QueryExcecute("insert into Doctors (Surname, Name, Patronymic) values ('иванов', 'иван', 'иванович'), ('петров', 'пётр', 'петрович')");
+            Query.QueryExcecute("insert into Patients (Surname, Name, Patronymic, Sex, BirthDay) values ('сидоров', 'сидор', 'сидорович', 'Муж', '1970-01-01')");
+            foreach (var row in new[] { "1, '2024-03-01 00:00:00'", "1, '2024-03-31 23:59:59'", "2, '2024-03-15 10:00:00'",
+                                        "1, '2024-04-01 00:00:00'", "2, '2024-02-29 23:59:59'" })
+                Query.QueryExcecute("insert into Protocols (PatientId, NumberResearch, DoctorId, DateResearch) values (1, '1', " + row + ")");
+
+            using (var form = new countCreateProtocols(true))
+            {
+                form.Show();
+                Field<DateTimePicker>(form, "dtpBegin").Value = new DateTime(2024, 3, 1);
+                Field<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2024, 3, 31);
+                Field<Button>(form, "btnCount").PerformClick();
+
+                var rows = Rows(Field<DataGridView>(form, "dgvCount"));
+                Assert.Equal(new[] { "Иванов Иван Иванович", "2" }, rows[0]);
+                Assert.Equal(new[] { "Петров Пётр Петрович", "1" }, rows[1]);
+                Assert.Equal(2, rows.Count);
+                Assert.Equal("Всего: 3", Field<Label>(form, "lblTotal").Text);
+            }
+        }
+
+        [Fact]
+        public void FindInfoFromBooksListsLinesHoldingAllKeyWordsByTheirCaseRule()
+        {
+            string dir = TestDb.Fresh();
+            File.WriteAllLines(Path.Combine(dir, "Литература", "a.txt"), new[] { "Рентген грудной клетки", "рентген грудной клетки", "Рентген черепа" });
+            File.WriteAllLines(Path.Combine(dir, "Литература", "b.txt"), new[] { "Рентген ГРУДНОЙ клетки" });
+
+            using (var form = new findInfoFromBooks(true))
+            {
+                form.Show();
+                var keyWords = Field<DataGridView>(form, "dgvKeyWords");
+                keyWords.Rows.Add("Рентген", true);
+                keyWords.Rows.Add("грудной", false);
+                Field<Button>(form, "btnFind").PerformClick();
+
+                var rows = Rows(Field<DataGridView>(form, "dgvResults"));
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(new[] { "Рентген грудной клетки", "a.txt" }, rows[0]);
+                Assert.Equal(new[] { "Рентген ГРУДНОЙ клетки", "b.txt" }, rows[1]);
+            }
+        }
+
+        [Fact]
+        public void FindInfoFromBooksRefusesWithoutKeyWordOrFolder()
+        {
+            string dir = TestDb.Fresh();
+            File.WriteAllLines(Path.Combine(dir, "Литература", "a.txt"), new[] { "рентген" });
+            using (var form = new findInfoFromBooks(true))
+            {
+                form.Show();
+                var find = Field<Button>(form, "btnFind");
+                Assert.Equal(new[] { "Не задано ни одного ключевого слова!" }, Dialogs.Run(() => find.PerformClick()));
+
+                Field<DataGridView>(form, "dgvKeyWords").Rows.Add("рентген");
+                Directory.Delete(Path.Combine(dir, "Литература"), true);
+                Assert.Equal(new[] { "Папка 'Литература' не найдена!" }, Dialogs.Run(() => find.PerformClick()));
+                Assert.Equal(0, Field<DataGridView>(form, "dgvResults").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void MedInfoSavesInfoAndLogoAndLoadsThemAgain()
+        {
+            TestDb.Fresh();
+            byte[] png;
+            using (var bitmap = new Bitmap(4, 3))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, ImageFormat.Png);
+                png = stream.ToArray();
+            }
+
+            using (var form = new medInfo())
+            {
+                form.Show();
+                Field<TextBox>(form, "tbxInfo").Text = "ГБУЗ Больница №1\r\nРентгенкабинет";
+                SetField(form, "logo", png);
+                Field<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            MedInfo info = MedInfo.Retrieve(1);
+            Assert.Equal("ГБУЗ Больница №1\r\nРентгенкабинет", info.Info);
+            Assert.Equal(png, info.Logo);
+
+            using (var form = new medInfo())
+            {
+                form.Show();
+                Assert.Equal(info.Info, Field<TextBox>(form, "tbxInfo").Text);
+                Assert.Equal(4, Field<PictureBox>(form, "pbLogo").Image.Width);
+                Field<Button>(form, "btnClearLogo").PerformClick();
+                Field<Button>(form, "btnSave").PerformClick();
+            }
+            Assert.Null(MedInfo.Retrieve(1).Logo);
+        }
+
+        [Fact]
+        public void FActivationWritesTheCodeAsFormMainReadsIt()
+        {
+            string dir = TestDb.Fresh();
+            using (var form = new fActivation())
+            {
+                form.Show();
+                var disks = Field<ComboBox>(form, "cbDisks");
+                disks.Items.Add(new UsbDisk { Name = dir, Model = "Flash", SerialNumber = "123" });
+                disks.SelectedIndex = 0;
+                Field<TextBox>(form, "tbxCode").Text = "КОД-123";
+                var seen = Dialogs.Run(() => Field<Button>(form, "btnActivate").PerformClick());
+                Assert.Equal(new[] { "Код активации записан! Перезапустите программу." }, seen);
+            }
+            using (var reader = new BinaryReader(File.OpenRead(Path.Combine(dir, "info.dat"))))
+                Assert.Equal("КОД-123", reader.ReadString());
+        }
+
+        [Fact]
+        public void FActivationWithNoDriveSaysSo()
+        {
+            string dir = TestDb.Fresh();
+            using (var form = new fActivation())
+            {
+                form.Show();
+                Field<TextBox>(form, "tbxCode").Text = "КОД-123";
+                var seen = Dialogs.Run(() => Field<Button>(form, "btnActivate").PerformClick());
+                Assert.Equal(new[] { "USB-накопитель не найден!" }, seen);
+            }
+            Assert.Empty(Directory.GetFiles(dir, "info.dat", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void FAboutShowsProgramNameAndVersion()
+        {
+            using (var form = new fAbout())
+            {
+                form.Show();
+                Assert.Equal("Картотека пациентов - Ассистент диагноста", Field<Label>(form, "lblProduct").Text);
+                Assert.Equal("Версия 1.1.0.0", Field<Label>(form, "lblVersion").Text);
+            }
+        }
+    }
+}
