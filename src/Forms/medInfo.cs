@@ -36,8 +36,10 @@ namespace PatientCards.Forms
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "Изображения|*.png;*.jpg;*.jpeg;*.bmp;*.gif";
             if (dialog.ShowDialog() != DialogResult.OK) return;
-            logo = File.ReadAllBytes(dialog.FileName);
-            ShowLogo();
+            byte[] bytes = File.ReadAllBytes(dialog.FileName);
+            // Shown before it is kept, so a file that is no image throws here and changes nothing.
+            pbLogo.Image = Image.FromStream(new MemoryStream(bytes));
+            logo = bytes;
         }
 
         private void btnClearLogo_Click(object sender, EventArgs e)
