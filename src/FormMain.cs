@@ -394,7 +394,7 @@ namespace PatientCards
             string template = CreateProtocolDocument();
             if (template != string.Empty)
             {
-                Process.Start(template);
+                Shell.Open(template);
             }
         }
 
@@ -541,7 +541,7 @@ namespace PatientCards
                 string template = CreateProtocolDocument();
                 if (template != string.Empty)
                 {
-                    Process.Start(template);
+                    Shell.Open(template);
                 }
             }
         }
@@ -576,7 +576,7 @@ namespace PatientCards
         {
             if (File.Exists(Directory.GetCurrentDirectory() + "\\Инструкция для программы.pdf"))
             {
-                Process.Start(Directory.GetCurrentDirectory() + "\\Инструкция для программы.pdf");
+                Shell.Open(Directory.GetCurrentDirectory() + "\\Инструкция для программы.pdf");
             }
             else
             {
@@ -586,7 +586,7 @@ namespace PatientCards
 
         private void menuButton1_Click(object sender, EventArgs e)
         {
-            Process.Start("https://vendor.example/?utm_term=demo");
+            Shell.Open("https://vendor.example/?utm_term=demo");
         }
 
         private void mbHelp_Click(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -57,7 +56,7 @@ namespace PatientCards.Forms
         private void dgvResults_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0)
-                Process.Start(folder + "\\" + dgvResults.Rows[e.RowIndex].Cells[colBook.Index].Value);
+                Shell.Open(folder + "\\" + dgvResults.Rows[e.RowIndex].Cells[colBook.Index].Value);
         }
     }
 }
