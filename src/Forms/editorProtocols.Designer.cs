@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using PatientCards.Lib;
@@ -83,14 +82,7 @@ namespace PatientCards.Forms
         {
             Templates template = SelectedTemplate();
             if (template == null) return;
-            try
-            {
-                Process.Start(TemplatePath(template.FileName));
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Не удалось открыть файл: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Shell.Open(TemplatePath(template.FileName));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
