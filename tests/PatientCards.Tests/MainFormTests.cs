@@ -37,11 +37,6 @@ namespace PatientCards.Tests
             }
         }
 
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
@@ -83,7 +78,7 @@ namespace PatientCards.Tests
 
         static List<Protocols> Rows(FormMain form)
         {
-            return ((List<Protocols>)Get<DataGridView>(form, "dgvProtocols").DataSource);
+            return ((List<Protocols>)Fields.Get<DataGridView>(form, "dgvProtocols").DataSource);
         }
 
         [Fact]
@@ -93,9 +88,9 @@ namespace PatientCards.Tests
             using (FormMain form = Shown())
             {
                 Assert.EndsWith(" - Ознакомительная версия программы", form.Text);
-                Assert.Equal("2", Get<ToolStripStatusLabel>(form, "tsslCountPatients").Text);
-                Assert.Equal("3", Get<ToolStripStatusLabel>(form, "tsslCountProtocols").Text);
-                Assert.Equal(1, Get<DateTimePicker>(form, "dtpFilterDateResearchBegin").Value.Day);
+                Assert.Equal("2", Fields.Get<ToolStripStatusLabel>(form, "tsslCountPatients").Text);
+                Assert.Equal("3", Fields.Get<ToolStripStatusLabel>(form, "tsslCountProtocols").Text);
+                Assert.Equal(1, Fields.Get<DateTimePicker>(form, "dtpFilterDateResearchBegin").Value.Day);
                 Assert.Equal(new[] { "1", "2" }, Rows(form).Select(p => p.NumberResearch));
                 Protocols first = Rows(form)[0];
                 Assert.Equal("Иванов Иван Иванович", first.PatientFIO);
@@ -110,10 +105,10 @@ namespace PatientCards.Tests
         {
             TestDb.Fresh();
             FormMain form = Shown();
-            Get<MenuButton>(form, "mbReference").PerformClick();
-            Assert.True(Get<ContextMenuStrip>(form, "cmsReference").Visible);
-            Get<ContextMenuStrip>(form, "cmsReference").Close();
-            Get<MenuButton>(form, "mbExit").PerformClick();
+            Fields.Get<MenuButton>(form, "mbReference").PerformClick();
+            Assert.True(Fields.Get<ContextMenuStrip>(form, "cmsReference").Visible);
+            Fields.Get<ContextMenuStrip>(form, "cmsReference").Close();
+            Fields.Get<MenuButton>(form, "mbExit").PerformClick();
             Assert.True(form.IsDisposed);
         }
 
@@ -123,23 +118,23 @@ namespace PatientCards.Tests
             Seed();
             using (FormMain form = Shown())
             {
-                Button apply = Get<Button>(form, "btnApplyFilter");
-                Get<CheckBox>(form, "checkBoxDateResearch").Checked = false;
+                Button apply = Fields.Get<Button>(form, "btnApplyFilter");
+                Fields.Get<CheckBox>(form, "checkBoxDateResearch").Checked = false;
                 apply.PerformClick();
                 Assert.Equal(3, Rows(form).Count);
-                Get<CheckBox>(form, "checkBoxSurnamePatient").Checked = true;
-                Get<TextBox>(form, "tbxFilterSurnamePatient").Text = "Иван";
+                Fields.Get<CheckBox>(form, "checkBoxSurnamePatient").Checked = true;
+                Fields.Get<TextBox>(form, "tbxFilterSurnamePatient").Text = "Иван";
                 apply.PerformClick();
                 Assert.Equal(new[] { "3", "1" }, Rows(form).Select(p => p.NumberResearch));
-                Get<CheckBox>(form, "checkBoxNumberResearch").Checked = true;
-                Get<TextBox>(form, "tbxFilterNumberResearch").Text = "3";
+                Fields.Get<CheckBox>(form, "checkBoxNumberResearch").Checked = true;
+                Fields.Get<TextBox>(form, "tbxFilterNumberResearch").Text = "3";
                 apply.PerformClick();
                 Assert.Equal("3", Rows(form).Single().NumberResearch);
-                Get<CheckBox>(form, "checkBoxDateResearch").Checked = true;
+                Fields.Get<CheckBox>(form, "checkBoxDateResearch").Checked = true;
                 apply.PerformClick();
                 Assert.Empty(Rows(form));
-                Get<TextBox>(form, "tbxFilterNumberResearch").Text = "it's";
-                Get<CheckBox>(form, "checkBoxSurnamePatient").Checked = false;
+                Fields.Get<TextBox>(form, "tbxFilterNumberResearch").Text = "it's";
+                Fields.Get<CheckBox>(form, "checkBoxSurnamePatient").Checked = false;
                 Assert.Empty(Dialogs.Run(() => apply.PerformClick()));
             }
         }
@@ -150,10 +145,10 @@ namespace PatientCards.Tests
             Seed();
             using (FormMain form = Shown())
             {
-                DataGridView grid = Get<DataGridView>(form, "dgvProtocols");
+                DataGridView grid = Fields.Get<DataGridView>(form, "dgvProtocols");
                 Assert.False(grid.Columns[4].Visible);
                 Assert.True(grid.Columns[9].Visible);
-                Get<RadioButton>(form, "rbFullFormOutput").Checked = true;
+                Fields.Get<RadioButton>(form, "rbFullFormOutput").Checked = true;
                 Assert.All(grid.Columns.Cast<DataGridViewColumn>(), c => Assert.True(c.Visible));
                 Assert.Equal(2, grid.Rows.Count);
             }
@@ -185,8 +180,8 @@ namespace PatientCards.Tests
             using (FormMain form = Shown())
             {
                 Assert.Equal(new[] { "В ознакомительной версии эта функция не доступна!" },
-                    Dialogs.Run(() => Get<ToolStripMenuItem>(form, "tsmiPrintSelectedProtocol").PerformClick()));
-                List<string> seen = Dialogs.Run(() => Get<ToolStripMenuItem>(form, "tsmiDeleteSelectedProtocol").PerformClick(), f => DialogResult.Yes);
+                    Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiPrintSelectedProtocol").PerformClick()));
+                List<string> seen = Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiDeleteSelectedProtocol").PerformClick(), f => DialogResult.Yes);
                 Assert.StartsWith("Вы уверены, что хотите удалить протокол с номером исследования №1", seen[0]);
                 Assert.Equal("В ознакомительной версии эта функция не доступна!", seen[1]);
                 Assert.Equal(3, Query.GetCountRecords("Protocols"));
@@ -199,10 +194,10 @@ namespace PatientCards.Tests
             Seed();
             using (FormMain form = Shown())
             {
-                form.GetType().GetField("demo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
-                Dialogs.Run(() => Get<ToolStripMenuItem>(form, "tsmiDeleteSelectedProtocol").PerformClick(), f => DialogResult.Yes);
+                Fields.Set(form, "demo", false);
+                Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiDeleteSelectedProtocol").PerformClick(), f => DialogResult.Yes);
                 Assert.Equal("2", Rows(form).Single().NumberResearch);
-                Assert.Equal("2", Get<ToolStripStatusLabel>(form, "tsslCountProtocols").Text);
+                Assert.Equal("2", Fields.Get<ToolStripStatusLabel>(form, "tsslCountProtocols").Text);
             }
         }
 
@@ -213,11 +208,11 @@ namespace PatientCards.Tests
             Docx.Make(Path.Combine(dir, "Шаблоны", "chest.docx"), Enumerable.Range(1, 80).Select(i => new[] { "Строка " + i + " {NumberString}" }).ToArray());
             using (FormMain form = Shown())
             {
-                form.GetType().GetField("demo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
+                Fields.Set(form, "demo", false);
                 PageCounter pages = new PageCounter();
-                Dialogs.Run(() => Get<ToolStripMenuItem>(form, "tsmiPrintSelectedProtocol").PerformClick(), dialog =>
+                Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiPrintSelectedProtocol").PerformClick(), dialog =>
                 {
-                    PrintDialog print = (PrintDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    PrintDialog print = Fields.Get<PrintDialog>(dialog, "owner");
                     print.Document.PrintController = pages;
                     return DialogResult.OK;
                 });
@@ -231,7 +226,7 @@ namespace PatientCards.Tests
         {
             TestDb.Fresh();
             using (FormMain form = Shown())
-                Assert.Equal(new[] { "Файл руководства не найден!" }, Dialogs.Run(() => Get<ToolStripMenuItem>(form, "tsmiInstruction").PerformClick()));
+                Assert.Equal(new[] { "Файл руководства не найден!" }, Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiInstruction").PerformClick()));
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PatientCards.Forms;
 using PatientCards.Lib;
@@ -15,16 +14,6 @@ namespace PatientCards.Tests
 {
     public class OtherFormTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void SetField(object form, string name, object value)
-        {
-            form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
-        }
-
         static List<string[]> Rows(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells[0].Value.ToString(), r.Cells[1].Value.ToString() }).ToList();
@@ -43,15 +32,15 @@ namespace PatientCards.Tests
             using (var form = new countCreateProtocols(true))
             {
                 form.Show();
-                Field<DateTimePicker>(form, "dtpBegin").Value = new DateTime(2024, 3, 1);
-                Field<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2024, 3, 31);
-                Field<Button>(form, "btnCount").PerformClick();
+                Fields.Get<DateTimePicker>(form, "dtpBegin").Value = new DateTime(2024, 3, 1);
+                Fields.Get<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2024, 3, 31);
+                Fields.Get<Button>(form, "btnCount").PerformClick();
 
-                var rows = Rows(Field<DataGridView>(form, "dgvCount"));
+                var rows = Rows(Fields.Get<DataGridView>(form, "dgvCount"));
                 Assert.Equal(new[] { "Иванов Иван Иванович", "2" }, rows[0]);
                 Assert.Equal(new[] { "Петров Пётр Петрович", "1" }, rows[1]);
                 Assert.Equal(2, rows.Count);
-                Assert.Equal("Всего: 3", Field<Label>(form, "lblTotal").Text);
+                Assert.Equal("Всего: 3", Fields.Get<Label>(form, "lblTotal").Text);
             }
         }
 
@@ -65,12 +54,12 @@ namespace PatientCards.Tests
             using (var form = new findInfoFromBooks(true))
             {
                 form.Show();
-                var keyWords = Field<DataGridView>(form, "dgvKeyWords");
+                var keyWords = Fields.Get<DataGridView>(form, "dgvKeyWords");
                 keyWords.Rows.Add("Рентген", true);
                 keyWords.Rows.Add("грудной", false);
-                Field<Button>(form, "btnFind").PerformClick();
+                Fields.Get<Button>(form, "btnFind").PerformClick();
 
-                var rows = Rows(Field<DataGridView>(form, "dgvResults"));
+                var rows = Rows(Fields.Get<DataGridView>(form, "dgvResults"));
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(new[] { "Рентген грудной клетки", "a.txt" }, rows[0]);
                 Assert.Equal(new[] { "Рентген ГРУДНОЙ клетки", "b.txt" }, rows[1]);
@@ -85,13 +74,13 @@ namespace PatientCards.Tests
             using (var form = new findInfoFromBooks(true))
             {
                 form.Show();
-                var find = Field<Button>(form, "btnFind");
+                var find = Fields.Get<Button>(form, "btnFind");
                 Assert.Equal(new[] { "Не задано ни одного ключевого слова!" }, Dialogs.Run(() => find.PerformClick()));
 
-                Field<DataGridView>(form, "dgvKeyWords").Rows.Add("рентген");
+                Fields.Get<DataGridView>(form, "dgvKeyWords").Rows.Add("рентген");
                 Directory.Delete(Path.Combine(dir, "Литература"), true);
                 Assert.Equal(new[] { "Папка 'Литература' не найдена!" }, Dialogs.Run(() => find.PerformClick()));
-                Assert.Equal(0, Field<DataGridView>(form, "dgvResults").Rows.Count);
+                Assert.Equal(0, Fields.Get<DataGridView>(form, "dgvResults").Rows.Count);
             }
         }
 
@@ -110,9 +99,9 @@ namespace PatientCards.Tests
             using (var form = new medInfo())
             {
                 form.Show();
-                Field<TextBox>(form, "tbxInfo").Text = "ГБУЗ Больница №1\r\nРентгенкабинет";
-                SetField(form, "logo", png);
-                Field<Button>(form, "btnSave").PerformClick();
+                Fields.Get<TextBox>(form, "tbxInfo").Text = "ГБУЗ Больница №1\r\nРентгенкабинет";
+                Fields.Set(form, "logo", png);
+                Fields.Get<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
             MedInfo info = MedInfo.Retrieve(1);
@@ -122,10 +111,10 @@ namespace PatientCards.Tests
             using (var form = new medInfo())
             {
                 form.Show();
-                Assert.Equal(info.Info, Field<TextBox>(form, "tbxInfo").Text);
-                Assert.Equal(4, Field<PictureBox>(form, "pbLogo").Image.Width);
-                Field<Button>(form, "btnClearLogo").PerformClick();
-                Field<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(info.Info, Fields.Get<TextBox>(form, "tbxInfo").Text);
+                Assert.Equal(4, Fields.Get<PictureBox>(form, "pbLogo").Image.Width);
+                Fields.Get<Button>(form, "btnClearLogo").PerformClick();
+                Fields.Get<Button>(form, "btnSave").PerformClick();
             }
             Assert.Null(MedInfo.Retrieve(1).Logo);
         }
@@ -137,11 +126,11 @@ namespace PatientCards.Tests
             using (var form = new fActivation())
             {
                 form.Show();
-                var disks = Field<ComboBox>(form, "cbDisks");
+                var disks = Fields.Get<ComboBox>(form, "cbDisks");
                 disks.Items.Add(new UsbDisk { Name = dir, Model = "Flash", SerialNumber = "123" });
                 disks.SelectedIndex = 0;
-                Field<TextBox>(form, "tbxCode").Text = "КОД-123";
-                var seen = Dialogs.Run(() => Field<Button>(form, "btnActivate").PerformClick());
+                Fields.Get<TextBox>(form, "tbxCode").Text = "КОД-123";
+                var seen = Dialogs.Run(() => Fields.Get<Button>(form, "btnActivate").PerformClick());
                 Assert.Equal(new[] { "Код активации записан! Перезапустите программу." }, seen);
             }
             using (var reader = new BinaryReader(File.OpenRead(Path.Combine(dir, "info.dat"))))
@@ -155,8 +144,8 @@ namespace PatientCards.Tests
             using (var form = new fActivation())
             {
                 form.Show();
-                Field<TextBox>(form, "tbxCode").Text = "КОД-123";
-                var seen = Dialogs.Run(() => Field<Button>(form, "btnActivate").PerformClick());
+                Fields.Get<TextBox>(form, "tbxCode").Text = "КОД-123";
+                var seen = Dialogs.Run(() => Fields.Get<Button>(form, "btnActivate").PerformClick());
                 Assert.Equal(new[] { "USB-накопитель не найден!" }, seen);
             }
             Assert.Empty(Directory.GetFiles(dir, "info.dat", SearchOption.AllDirectories));
@@ -168,8 +157,8 @@ namespace PatientCards.Tests
             using (var form = new fAbout())
             {
                 form.Show();
-                Assert.Equal("Картотека пациентов - Ассистент диагноста", Field<Label>(form, "lblProduct").Text);
-                Assert.Equal("Версия 1.1.0.0", Field<Label>(form, "lblVersion").Text);
+                Assert.Equal("Картотека пациентов - Ассистент диагноста", Fields.Get<Label>(form, "lblProduct").Text);
+                Assert.Equal("Версия 1.1.0.0", Fields.Get<Label>(form, "lblVersion").Text);
             }
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PatientCards.Forms;
 using PatientCards.Lib;
@@ -15,15 +14,6 @@ namespace PatientCards.Tests
         const string DemoMessage = "В ознакомительной версии эта функция не доступна!";
         const string Doctors = "select Surname || ' ' || Name || ' ' || Patronymic from Doctors order by Id";
 
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-        }
-
         static T Shown<T>(T form) where T : Form
         {
             form.Show();
@@ -32,23 +22,23 @@ namespace PatientCards.Tests
 
         static List<string> Click(Form f, string button, DialogResult answer = DialogResult.OK)
         {
-            return Dialogs.Run(() => Field<Button>(f, button).PerformClick(), d => answer);
+            return Dialogs.Run(() => Fields.Get<Button>(f, button).PerformClick(), d => answer);
         }
 
         static void Fill(Form f, params string[] values)
         {
-            List<TextBox> boxes = Field<List<TextBox>>(f, "boxes");
+            List<TextBox> boxes = Fields.Get<List<TextBox>>(f, "boxes");
             for (int i = 0; i < values.Length; i++) boxes[i].Text = values[i];
         }
 
         static void Search(Form f, string text)
         {
-            Field<TextBox>(f, "tbxSearch").Text = text;
+            Fields.Get<TextBox>(f, "tbxSearch").Text = text;
         }
 
         static List<string> Grid(Form f)
         {
-            return Field<DataGridView>(f, "grid").Rows.Cast<DataGridViewRow>()
+            return Fields.Get<DataGridView>(f, "grid").Rows.Cast<DataGridViewRow>()
                 .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
         }
 
@@ -72,21 +62,21 @@ namespace PatientCards.Tests
             using (referencePatients f = Shown(new referencePatients()))
             {
                 Assert.Equal(new[] { "Петров Петр Петрович|Муж|01.05.1980" }, Grid(f));
-                List<string> seen = Dialogs.Run(() => Field<Button>(f, "btnAdd").PerformClick(), d =>
+                List<string> seen = Dialogs.Run(() => Fields.Get<Button>(f, "btnAdd").PerformClick(), d =>
                 {
-                    Field<TextBox>(d, "tbxSurname").Text = "Иванова";
-                    Field<TextBox>(d, "tbxName").Text = "Анна";
-                    Field<TextBox>(d, "tbxPatronymic").Text = "Сергеевна";
-                    Field<ComboBox>(d, "cbSex").SelectedIndex = 1;
-                    Field<DateTimePicker>(d, "dtpBirthDay").Value = new DateTime(1990, 2, 3);
-                    Field<Button>(d, "btnAdd").PerformClick();
+                    Fields.Get<TextBox>(d, "tbxSurname").Text = "Иванова";
+                    Fields.Get<TextBox>(d, "tbxName").Text = "Анна";
+                    Fields.Get<TextBox>(d, "tbxPatronymic").Text = "Сергеевна";
+                    Fields.Get<ComboBox>(d, "cbSex").SelectedIndex = 1;
+                    Fields.Get<DateTimePicker>(d, "dtpBirthDay").Value = new DateTime(1990, 2, 3);
+                    Fields.Get<Button>(d, "btnAdd").PerformClick();
                     return d.DialogResult;
                 });
                 Assert.Equal(new[] { "Добавление пациента" }, seen);
                 Assert.Equal(new[] { "Иванова Анна Сергеевна|Жен|03.02.1990", "Петров Петр Петрович|Муж|01.05.1980" }, Grid(f));
                 Search(f, "ИВАН");
                 Assert.Equal(new[] { "Иванова Анна Сергеевна|Жен|03.02.1990" }, Grid(f));
-                Field<Button>(f, "btnClose").PerformClick();
+                Fields.Get<Button>(f, "btnClose").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
         }
@@ -114,7 +104,7 @@ namespace PatientCards.Tests
                 Click(f, "btnDelete", DialogResult.Yes);
                 Assert.Equal(new[] { "сидоров петр петрович" }, Db(Doctors));
                 Assert.Equal(new[] { "Сидоров Петр Петрович" }, Grid(f));
-                Field<Button>(f, "btnClose").PerformClick();
+                Fields.Get<Button>(f, "btnClose").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
         }
@@ -156,7 +146,7 @@ namespace PatientCards.Tests
                 Assert.Equal(new[] { "Кабинет МРТ", "Рентген 1" }, Db("select NameCabinet from Cabinets order by Id"));
                 Click(f, "btnDelete", DialogResult.Yes);
                 Assert.Equal(new[] { "Рентген 1" }, Db("select NameCabinet from Cabinets"));
-                Field<Button>(f, "btnClose").PerformClick();
+                Fields.Get<Button>(f, "btnClose").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
         }
@@ -205,7 +195,7 @@ namespace PatientCards.Tests
                 Fill(d, "Петров", "Петр", " ");
                 Assert.Equal(new[] { "Поле 'Отчество' не должно быть пустым!" }, Click(d, "btnAdd"));
                 Assert.Equal(0, Query.GetCountRecords("Cabinets") + Query.GetCountRecords("Doctors"));
-                Field<Button>(f, "btnClose").PerformClick();
+                Fields.Get<Button>(f, "btnClose").PerformClick();
                 Assert.NotEqual(DialogResult.OK, f.DialogResult);
             }
         }
