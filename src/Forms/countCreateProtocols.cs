@@ -41,9 +41,7 @@ namespace PatientCards.Forms
                         while (reader.Read())
                         {
                             int count = Convert.ToInt32(reader["Count"]);
-                            dgvCount.Rows.Add(reader["Surname"].ToString().FirstCharUpper() + " " +
-                                reader["Name"].ToString().FirstCharUpper() + " " +
-                                reader["Patronymic"].ToString().FirstCharUpper(), count);
+                            dgvCount.Rows.Add(Protocols.FIO(reader["Surname"], reader["Name"], reader["Patronymic"]), count);
                             total += count;
                         }
                         reader.Close();

@@ -83,7 +83,7 @@ namespace PatientCards.Lib
             return id == DBNull.Value ? -1 : Convert.ToInt32(id);
         }
 
-        static string FIO(object surname, object name, object patronymic)
+        internal static string FIO(object surname, object name, object patronymic)
         {
             return (surname.ToString().FirstCharUpper() + " " + name.ToString().FirstCharUpper() + " " + patronymic.ToString().FirstCharUpper()).Trim();
         }
