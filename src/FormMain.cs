@@ -92,8 +92,8 @@ namespace PatientCards
 
         /// <summary>
         /// Builds a Word file for the selected protocol from its template and returns its path, or
-        /// an empty string if the previous file could not be replaced. Callers must check that
-        /// selectedProtocol is not null first.
+        /// an empty string if the previous file could not be replaced or the template is missing.
+        /// Callers must check that selectedProtocol is not null first.
         /// </summary>
         string CreateProtocolDocument()
         {
@@ -112,9 +112,15 @@ namespace PatientCards
             }
             Templates template = Templates.Retrieve(selectedProtocol.TemplateId);
 
-            // Copy throws if the Temp folder or the template file is missing; nothing here catches
-            // that.
-            System.IO.File.Copy(Directory.GetCurrentDirectory() + "\\Шаблоны\\" + template.FileName, path);
+            try
+            {
+                System.IO.File.Copy(Directory.GetCurrentDirectory() + "\\Шаблоны\\" + template.FileName, path);
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("Шаблон протокола не найден!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return string.Empty;
+            }
             EvsaniaDocX evsania = new EvsaniaDocX() { Info = info.Info, Logo = info.Logo,
                 NameCabinet = template.CabinetName, PatientString = selectedProtocol.PatientFIO, BirthDayString = selectedProtocol.PatientBirthDay, SexString = selectedProtocol.Patient.Sex,
                 NumberString = selectedProtocol.NumberResearch, DateString = selectedProtocol.DateResearchString, ResearchName = template.ResearchName,

@@ -37,8 +37,16 @@ namespace PatientCards.Forms
             dialog.Filter = "Изображения|*.png;*.jpg;*.jpeg;*.bmp;*.gif";
             if (dialog.ShowDialog() != DialogResult.OK) return;
             byte[] bytes = File.ReadAllBytes(dialog.FileName);
-            // Shown before it is kept, so a file that is no image throws here and changes nothing.
-            pbLogo.Image = Image.FromStream(new MemoryStream(bytes));
+            // Shown before it is kept, so a file that is no image leaves the old logo.
+            try
+            {
+                pbLogo.Image = Image.FromStream(new MemoryStream(bytes));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Выбранный файл не является изображением!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             logo = bytes;
         }
 

@@ -39,7 +39,8 @@ namespace PatientCards.Lib
                 {
                     try
                     {
-                        command.CommandText = "select * from MedInfo where Id = " + medInfoId.ToString();
+                        command.CommandText = "select * from MedInfo where Id = @id";
+                        command.Parameters.AddWithValue("@id", medInfoId);
                         SQLiteDataReader reader = command.ExecuteReader();
                         while (reader.Read())
                         {

@@ -80,33 +80,5 @@ namespace PatientCards.Lib
             }
             return patients;
         }
-
-        internal static Patients Retrieve(int patientId)
-        {
-            Patients patient = null;
-            using (SQLiteConnection mySqLiteConnection = new SQLiteConnection(Definitions.ConnectionString))
-            {
-                mySqLiteConnection.Open();
-                using (SQLiteCommand command = new SQLiteCommand(mySqLiteConnection))
-                {
-                    try
-                    {
-                        command.CommandText = "select * from Patients where Id = " + patientId.ToString();
-                        SQLiteDataReader reader = command.ExecuteReader();
-                        while (reader.Read())
-                        {
-                            patient = new Patients(reader["Id"], reader["Surname"], reader["Name"], reader["Patronymic"], reader["Sex"], reader["BirthDay"]);
-                        }
-                        reader.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show("Ошибка выполнения запроса: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-                mySqLiteConnection.Close();
-            }
-            return patient;
-        }
     }
 }

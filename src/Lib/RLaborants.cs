@@ -87,37 +87,5 @@ namespace PatientCards.Lib
             }
             return rLaborants;
         }
-
-        /// <summary>
-        /// Returns null when no row has that Id or the query fails; with several matches the last
-        /// row read wins.
-        /// </summary>
-        internal static RLaborants Retrieve(int rLaborantId)
-        {
-            RLaborants rLaborant = null;
-            using (SQLiteConnection mySqLiteConnection = new SQLiteConnection(Definitions.ConnectionString))
-            {
-                mySqLiteConnection.Open();
-                using (SQLiteCommand command = new SQLiteCommand(mySqLiteConnection))
-                {
-                    try
-                    {
-                        command.CommandText = "select * from RLaborants where Id = " + rLaborantId.ToString(); ;
-                        SQLiteDataReader reader = command.ExecuteReader();
-                        while (reader.Read())
-                        {
-                            rLaborant = new RLaborants(reader["Id"], reader["Surname"], reader["Name"], reader["Patronymic"]);
-                        }
-                        reader.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show("Ошибка выполнения запроса: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-                mySqLiteConnection.Close();
-            }
-            return rLaborant;
-        }
     }
 }

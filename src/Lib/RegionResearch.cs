@@ -13,12 +13,6 @@ namespace PatientCards.Lib
         public int Id { get; set; }
         public string Name { get; set; }
 
-        public RegionResearch()
-        {
-            this.Id = -1;
-            this.Name = string.Empty;
-        }
-
         /// <summary>
         /// Throws when id does not print as an integer or when either value is null.
         /// </summary>
@@ -59,40 +53,6 @@ namespace PatientCards.Lib
                 mySqLiteConnection.Close();
             }
             return regions;
-        }
-
-        /// <summary>
-        /// Returns null when no row has that Id or the query fails, after the error is shown to the
-        /// user; with several matches the last row read wins.
-        /// </summary>
-        internal static RegionResearch Retrieve(int regionId) 
-        {
-            RegionResearch region = null;
-            using (SQLiteConnection mySqLiteConnection = new SQLiteConnection(Definitions.ConnectionString))
-            {
-                mySqLiteConnection.Open();
-                using (SQLiteCommand command = new SQLiteCommand(mySqLiteConnection))
-                {
-                    try
-                    {
-                        // The integer is concatenated into the SQL, so only digits and a sign can
-                        // reach the query text.
-                        command.CommandText = "select * from RegionResearch where Id = " + regionId.ToString(); ;
-                        SQLiteDataReader reader = command.ExecuteReader();
-                        while (reader.Read())
-                        {
-                            region = new RegionResearch(reader["Id"], reader["Name"]);
-                        }
-                        reader.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show("Ошибка выполнения запроса: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-                mySqLiteConnection.Close();
-            }
-            return region;
         }
     }
 }

@@ -60,39 +60,5 @@ namespace PatientCards.Lib
             }
             return departments;
         }
-
-        /// <summary>
-        /// Returns null when no row has that Id or the query fails, after the error is shown to the
-        /// user; with several matches the last row read wins.
-        /// </summary>
-        internal static StacionarDepartments Retrieve(int departmentId) 
-        {
-            StacionarDepartments department = null;
-            using (SQLiteConnection mySqLiteConnection = new SQLiteConnection(Definitions.ConnectionString))
-            {
-                mySqLiteConnection.Open();
-                using (SQLiteCommand command = new SQLiteCommand(mySqLiteConnection))
-                {
-                    try
-                    {
-                        // The integer is concatenated into the SQL, so only digits and a sign can
-                        // reach the query text.
-                        command.CommandText = "select * from StacionarDepartments where Id = " + departmentId.ToString(); ;
-                        SQLiteDataReader reader = command.ExecuteReader();
-                        while (reader.Read())
-                        {
-                            department = new StacionarDepartments(reader["Id"], reader["Name"]);
-                        }
-                        reader.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show("Ошибка выполнения запроса: " + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-                mySqLiteConnection.Close();
-            }
-            return department;
-        }
     }
 }

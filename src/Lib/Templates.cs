@@ -21,14 +21,6 @@ namespace PatientCards.Lib
         const string Select = "select t.*, c.NameCabinet, r.Name as ResearchName from Templates t " +
             "left join Cabinets c on c.Id = t.CabinetId left join RegionResearch r on r.Id = t.RegionResearchId ";
 
-        public Templates()
-        {
-            this.Id = -1;
-            this.FileName = string.Empty;
-            this.CabinetName = string.Empty;
-            this.ResearchName = string.Empty;
-        }
-
         public Templates(object id, object cabinetId, object regionResearchId, object fileName, object cabinetName, object researchName)
         {
             this.Id = int.Parse(id.ToString());
@@ -86,7 +78,8 @@ namespace PatientCards.Lib
                 {
                     try
                     {
-                        command.CommandText = Select + "where t.Id = " + templateId.ToString();
+                        command.CommandText = Select + "where t.Id = @id";
+                        command.Parameters.AddWithValue("@id", templateId);
                         SQLiteDataReader reader = command.ExecuteReader();
                         while (reader.Read())
                         {

@@ -174,6 +174,19 @@ namespace PatientCards.Tests
         }
 
         [Fact]
+        public void OpenSaysSoWhenTheTemplateFileOrRowIsGone()
+        {
+            Seed();
+            using (FormMain form = Shown())
+            {
+                ToolStripMenuItem open = Fields.Get<ToolStripMenuItem>(form, "tsmiOpenSelectedProtocol");
+                Assert.Equal(new[] { "Шаблон протокола не найден!" }, Dialogs.Run(() => open.PerformClick()));
+                Sql("delete from Templates");
+                Assert.Equal(new[] { "Шаблон протокола не найден!" }, Dialogs.Run(() => open.PerformClick()));
+            }
+        }
+
+        [Fact]
         public void PrintAndDeleteAreRefusedInDemo()
         {
             Seed();

@@ -19,6 +19,16 @@ namespace PatientCards.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells[0].Value.ToString(), r.Cells[1].Value.ToString() }).ToList();
         }
 
+        static byte[] Png()
+        {
+            using (var bitmap = new Bitmap(4, 3))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
         [Fact]
         public void CountCreateProtocolsCountsPerDoctorAndTotalWithinTheWholeDays()
         {
@@ -88,13 +98,7 @@ namespace PatientCards.Tests
         public void MedInfoSavesInfoAndLogoAndLoadsThemAgain()
         {
             TestDb.Fresh();
-            byte[] png;
-            using (var bitmap = new Bitmap(4, 3))
-            using (var stream = new MemoryStream())
-            {
-                bitmap.Save(stream, ImageFormat.Png);
-                png = stream.ToArray();
-            }
+            byte[] png = Png();
 
             using (var form = new medInfo())
             {
@@ -117,6 +121,35 @@ namespace PatientCards.Tests
                 Fields.Get<Button>(form, "btnSave").PerformClick();
             }
             Assert.Null(MedInfo.Retrieve(1).Logo);
+        }
+
+        [Fact]
+        public void MedInfoKeepsTheOldLogoWhenTheChosenFileIsNoImage()
+        {
+            string dir = TestDb.Fresh();
+            byte[] png = Png();
+            Query.QueryExcecute("update MedInfo set Logo = @logo where Id = 1", new List<ParameterQuery> { new ParameterQuery { Name = "logo", Value = png } });
+            string text = Path.Combine(dir, "logo.png");
+            File.WriteAllText(text, "не картинка");
+
+            using (var form = new medInfo())
+            {
+                form.Show();
+                // Mono's file dialog, after it has handled what it queued on showing (else Open hangs): the file name box, then Open.
+                var seen = Dialogs.Run(() => Fields.Get<Button>(form, "btnLoadLogo").PerformClick(), f =>
+                {
+                    if (f.Text != "Open") return DialogResult.OK;
+                    Application.DoEvents();
+                    f.Controls.OfType<ComboBox>().ElementAt(1).Text = text;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    return DialogResult.OK;
+                });
+                Assert.Equal(new[] { "Open", "Выбранный файл не является изображением!" }, seen);
+                Assert.Equal(4, Fields.Get<PictureBox>(form, "pbLogo").Image.Width);
+                Fields.Get<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(png, MedInfo.Retrieve(1).Logo);
         }
 
         [Fact]
