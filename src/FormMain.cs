@@ -457,17 +457,22 @@ namespace PatientCards
 
         /// <summary>
         /// Draws as many lines as fit in the page's margins and leaves the rest for the next page.
+        /// It draws in points, the margins' hundredths of an inch times 0.72, and gives the text no
+        /// height limit: Mono places text on a printer page in points whatever the unit, and drops
+        /// a line from a rectangle only as tall as the line.
         /// </summary>
         static void PrintLines(Queue<string> lines, PrintPageEventArgs e)
         {
+            e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
+            System.Drawing.RectangleF margins = new System.Drawing.RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             using (System.Drawing.Font font = new System.Drawing.Font("Times New Roman", 12))
             {
-                float y = e.MarginBounds.Top;
+                float y = margins.Top;
                 while (lines.Count > 0)
                 {
-                    float height = Math.Max(e.Graphics.MeasureString(lines.Peek(), font, e.MarginBounds.Width).Height, font.GetHeight(e.Graphics));
-                    if (y + height > e.MarginBounds.Bottom && y > e.MarginBounds.Top) break;
-                    e.Graphics.DrawString(lines.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, height));
+                    float height = Math.Max(e.Graphics.MeasureString(lines.Peek(), font, (int)margins.Width).Height, font.GetHeight(e.Graphics));
+                    if (y + height > margins.Bottom && y > margins.Top) break;
+                    e.Graphics.DrawString(lines.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(margins.Left, y, margins.Width, 0));
                     y += height;
                 }
                 e.HasMorePages = lines.Count > 0;

@@ -231,6 +231,16 @@ namespace PatientCards.Tests
                 });
                 Assert.True(pages.Count > 1);
                 Assert.True(pages.Inked);
+                string file = Path.Combine(dir, "printed.ps");
+                Dialogs.Run(() => Fields.Get<ToolStripMenuItem>(form, "tsmiPrintSelectedProtocol").PerformClick(), dialog =>
+                {
+                    PrinterSettings printer = Fields.Get<PrintDialog>(dialog, "owner").Document.PrinterSettings;
+                    printer.PrintToFile = true;
+                    printer.PrintFileName = file;
+                    return DialogResult.OK;
+                });
+                // Through the printer's own page the PostScript shows text, not blank pages.
+                Assert.Contains("]TJ", File.ReadAllText(file));
             }
         }
 
