@@ -5,7 +5,6 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -132,10 +131,8 @@ namespace PatientCards
 
         void SetCounts()
         {
-            int count = Query.GetCountRecords("Patients");
-            tsslCountPatients.Text = count.ToString();
-            count = Query.GetCountRecords("Protocols");
-            tsslCountProtocols.Text = count.ToString();
+            tsslCountPatients.Text = Query.GetCountRecords("Patients").ToString();
+            tsslCountProtocols.Text = Query.GetCountRecords("Protocols").ToString();
         }
 
         private void mbExit_Click(object sender, EventArgs e)
@@ -230,28 +227,25 @@ namespace PatientCards
         {
             if (!rbFullFormOutput.Checked)
             {
-                // These indexes follow the order of dgvProtocols.Columns, not the ColumnN names:
-                // index 8 is Column15 and 10 is Column10. Reordering the columns in the designer
-                // changes which ones are hidden.
-                dgvProtocols.Columns[4].Visible = false;
-                dgvProtocols.Columns[5].Visible = false;
-                dgvProtocols.Columns[6].Visible = false;
-                dgvProtocols.Columns[8].Visible = false;
-                dgvProtocols.Columns[10].Visible = false;
-                dgvProtocols.Columns[12].Visible = false;
-                dgvProtocols.Columns[13].Visible = false;
-                dgvProtocols.Columns[14].Visible = false;
+                Column5.Visible = false;
+                Column6.Visible = false;
+                Column7.Visible = false;
+                Column15.Visible = false;
+                Column10.Visible = false;
+                Column12.Visible = false;
+                Column13.Visible = false;
+                Column14.Visible = false;
             }
             else
             {
-                dgvProtocols.Columns[4].Visible = true;
-                dgvProtocols.Columns[5].Visible = true;
-                dgvProtocols.Columns[6].Visible = true;
-                dgvProtocols.Columns[8].Visible = true;
-                dgvProtocols.Columns[10].Visible = true;
-                dgvProtocols.Columns[12].Visible = true;
-                dgvProtocols.Columns[13].Visible = true;
-                dgvProtocols.Columns[14].Visible = true;
+                Column5.Visible = true;
+                Column6.Visible = true;
+                Column7.Visible = true;
+                Column15.Visible = true;
+                Column10.Visible = true;
+                Column12.Visible = true;
+                Column13.Visible = true;
+                Column14.Visible = true;
             }
             this.BindProtocols();
         }
@@ -282,7 +276,7 @@ namespace PatientCards
                 if (filter != string.Empty) filter += " and ";
                 // Single quotes are doubled so a quote in the text stays inside the SQL literal.
                 filter +=
-                        string.Format("{0}", "NumberResearch = '" + tbxFilterNumberResearch.Text.Trim().Replace("'", "''") + "'");
+                        "NumberResearch = '" + tbxFilterNumberResearch.Text.Trim().Replace("'", "''") + "'";
                         
             }
             if (checkBoxSurnamePatient.Checked && tbxFilterSurnamePatient.Text.Trim() != string.Empty)
@@ -290,7 +284,7 @@ namespace PatientCards
                 if (filter != string.Empty) filter += " and ";
                 // The surname is lowercased and matched as a substring with like.
                 filter +=
-                        string.Format("{0}", "Surname like '%" + tbxFilterSurnamePatient.Text.ToLower().Trim().Replace("'", "''") + "%'");
+                        "Surname like '%" + tbxFilterSurnamePatient.Text.ToLower().Trim().Replace("'", "''") + "%'";
             }
 
             dgvProtocols.DataSource = Protocols.ListAll(filter);

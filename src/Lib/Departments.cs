@@ -77,7 +77,7 @@ namespace PatientCards.Lib
                     {
                         // The integer is concatenated into the SQL, so only digits and a sign can
                         // reach the query text.
-                        command.CommandText = "select * from Departments where Id = " + departmentId.ToString(); ;
+                        command.CommandText = "select * from Departments where Id = " + departmentId.ToString();
                         SQLiteDataReader reader = command.ExecuteReader();
                         while (reader.Read())
                         {

@@ -102,7 +102,7 @@ namespace PatientCards.Lib
                 {
                     try
                     {
-                        command.CommandText = "select * from Doctors where Id = " + doctorId.ToString(); ;
+                        command.CommandText = "select * from Doctors where Id = " + doctorId.ToString();
                         SQLiteDataReader reader = command.ExecuteReader();
                         while (reader.Read())
                         {
