@@ -371,7 +371,7 @@ namespace PatientCards
             this.checkBoxSurnamePatient.TabIndex = 196;
             this.checkBoxSurnamePatient.Text = "Фамилия пациента";
             this.checkBoxSurnamePatient.UseVisualStyleBackColor = true;
-            this.checkBoxSurnamePatient.CheckStateChanged += new System.EventHandler(this.checkBoxFIOPatient_CheckStateChanged);
+            this.checkBoxSurnamePatient.CheckStateChanged += new System.EventHandler(this.checkBoxSurnamePatient_CheckStateChanged);
             // 
             // checkBoxNumberResearch
             // 

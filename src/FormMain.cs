@@ -160,7 +160,7 @@ namespace PatientCards
             else tbxFilterNumberResearch.Enabled = false;
         }
 
-        private void checkBoxFIOPatient_CheckStateChanged(object sender, EventArgs e)
+        private void checkBoxSurnamePatient_CheckStateChanged(object sender, EventArgs e)
         {
             if (checkBoxSurnamePatient.Checked) tbxFilterSurnamePatient.Enabled = true;
             else tbxFilterSurnamePatient.Enabled = false;
